@@ -138,7 +138,8 @@ namespace Magicka_Savegame_Editor
                         // This takes the file name without folder or extension. For example,
                         // "X:\Magicka\Content\Data\items\Wizard\staff_a.xnb" gives "staff_a".
                         // Files whose names start with neither prefix are ignored.
-                        int num = text.LastIndexOf("\\");
+                        // Mono gives "...\Wizard/staff_a.xnb": the name follows the last '\' or '/'.
+                        int num = text.LastIndexOfAny(new char[] { '\\', '/' });
                         int num2 = text.LastIndexOf(".");
                         string text2 = text.Substring(num + 1, num2 - num - 1);
                         if (text2.StartsWith("staff"))
@@ -167,9 +168,9 @@ namespace Magicka_Savegame_Editor
         private void findMagickaDialog_FileOk(object sender, CancelEventArgs e)
         {
             // This removes the executable name to leave the folder. For example,
-            // "D:\Games\Magicka\Magicka.exe" becomes "D:\Games\Magicka". Replace is case-sensitive
-            // and removes every occurrence.
-            Settings.Default.magickaPath = this.findMagickaDialog.FileName.Replace(@"\Magicka.exe", "");
+            // "D:\Games\Magicka\Magicka.exe" becomes "D:\Games\Magicka", and a '/' path from
+            // Mono's dialog loses its file name the same way.
+            Settings.Default.magickaPath = Path.GetDirectoryName(this.findMagickaDialog.FileName);
         }
 
         private void OpenClicked(object sender, EventArgs e)
@@ -244,8 +245,10 @@ namespace Magicka_Savegame_Editor
                 else
                 {
                     // A staff that is not among the game's files is appended to this slot's list.
-                    // The saved value can then still be selected and is written back unchanged.
+                    // The saved value can then still be selected and is written back unchanged,
+                    // once the list's binding is refreshed so that the combo box sees the new item.
                     this.staffs1.Add(playerSaveData.Staff);
+                    ((CurrencyManager)this.BindingContext[this.staffs1]).Refresh();
                     this.staffBox1.SelectedIndex = this.staffs1.IndexOf(playerSaveData.Staff);
                 }
                 if (this.weapons1.Contains(playerSaveData.Weapon))
@@ -254,8 +257,11 @@ namespace Magicka_Savegame_Editor
                 }
                 else
                 {
+                    // Refresh selects the blank choice, whose SelectedIndexChanged clears the
+                    // player's weapon, so the appended weapon is selected by its index.
                     this.weapons1.Add(playerSaveData.Weapon);
-                    this.weaponBox1.SelectedIndex = this.weapons1.IndexOf(playerSaveData.Weapon);
+                    ((CurrencyManager)this.BindingContext[this.weapons1]).Refresh();
+                    this.weaponBox1.SelectedIndex = this.weapons1.Count - 1;
                 }
                 this.gameComplete1.Checked = this.saveGames[0].Looped;
                 // Level is zero-based and the chapter shown is one-based, so Level 0 is chapter 1.
@@ -305,6 +311,7 @@ namespace Magicka_Savegame_Editor
                 else
                 {
                     this.staffs2.Add(playerSaveData2.Staff);
+                    ((CurrencyManager)this.BindingContext[this.staffs2]).Refresh();
                     this.staffBox2.SelectedIndex = this.staffs2.IndexOf(playerSaveData2.Staff);
                 }
                 if (this.weapons2.Contains(playerSaveData2.Weapon))
@@ -314,7 +321,8 @@ namespace Magicka_Savegame_Editor
                 else
                 {
                     this.weapons2.Add(playerSaveData2.Weapon);
-                    this.weaponBox2.SelectedIndex = this.weapons2.IndexOf(playerSaveData2.Weapon);
+                    ((CurrencyManager)this.BindingContext[this.weapons2]).Refresh();
+                    this.weaponBox2.SelectedIndex = this.weapons2.Count - 1;
                 }
                 this.gameComplete2.Checked = this.saveGames[1].Looped;
                 this.chapterSelect2.Value = (decimal)this.saveGames[1].Level + 1;
@@ -354,6 +362,7 @@ namespace Magicka_Savegame_Editor
                 else
                 {
                     this.staffs3.Add(playerSaveData3.Staff);
+                    ((CurrencyManager)this.BindingContext[this.staffs3]).Refresh();
                     this.staffBox3.SelectedIndex = this.staffs3.IndexOf(playerSaveData3.Staff);
                 }
                 if (this.weapons3.Contains(playerSaveData3.Weapon))
@@ -363,7 +372,8 @@ namespace Magicka_Savegame_Editor
                 else
                 {
                     this.weapons3.Add(playerSaveData3.Weapon);
-                    this.weaponBox3.SelectedIndex = this.weapons3.IndexOf(playerSaveData3.Weapon);
+                    ((CurrencyManager)this.BindingContext[this.weapons3]).Refresh();
+                    this.weaponBox3.SelectedIndex = this.weapons3.Count - 1;
                 }
                 this.gameComplete3.Checked = this.saveGames[2].Looped;
                 this.chapterSelect3.Value = (decimal)this.saveGames[2].Level + 1;
