@@ -130,7 +130,9 @@ namespace Magicka_Savegame_Editor
                 this.weapons1.Add("");
                 this.weapons2.Add("");
                 this.weapons3.Add("");
-                string[] filePaths = System.IO.Directory.GetFiles(Settings.Default.magickaPath + @"\Content\Data\items\Wizard");
+                // A folder that no longer holds the game's items leaves only the blank choices.
+                string itemsPath = Settings.Default.magickaPath + @"\Content\Data\items\Wizard";
+                string[] filePaths = System.IO.Directory.Exists(itemsPath) ? System.IO.Directory.GetFiles(itemsPath) : new string[0];
                 foreach (string text in filePaths)
                 {
                     if (text.EndsWith(".xnb"))
@@ -156,13 +158,15 @@ namespace Magicka_Savegame_Editor
                         }
                     }
                 }
-                this.staffBox1.DataSource = this.staffs1;
-                this.staffBox2.DataSource = this.staffs2;
-                this.staffBox3.DataSource = this.staffs3;
-                this.weaponBox1.DataSource = this.weapons1;
-                this.weaponBox2.DataSource = this.weapons2;
-                this.weaponBox3.DataSource = this.weapons3;
             }
+            // The lists are bound even when no game folder was found, so that a saved staff or
+            // weapon added to them on open shows in the combo boxes.
+            this.staffBox1.DataSource = this.staffs1;
+            this.staffBox2.DataSource = this.staffs2;
+            this.staffBox3.DataSource = this.staffs3;
+            this.weaponBox1.DataSource = this.weapons1;
+            this.weaponBox2.DataSource = this.weapons2;
+            this.weaponBox3.DataSource = this.weapons3;
         }
 
         private void findMagickaDialog_FileOk(object sender, CancelEventArgs e)
@@ -181,11 +185,12 @@ namespace Magicka_Savegame_Editor
         private void FileSelected(object sender, CancelEventArgs e)
         {
             // Open, Save and the tabs are disabled during the read. SetupMainForm enables the tabs
-            // and Save only when at least one slot loaded.
+            // and Save only when at least one slot loaded. The slots of an earlier file are dropped.
             this.saveToolStripMenuItem.Enabled = false;
             this.openToolStripMenuItem.Enabled = false;
             this.savegameTabs.Enabled = false;
             this.filePath = this.openSavegame.FileName;
+            this.saveGames = new SaveData[3];
             BinaryReader binaryReader = null;
             try
             {
@@ -201,8 +206,11 @@ namespace Magicka_Savegame_Editor
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                // A file that cannot be read whole loads no slot, so nothing of it is shown or saved.
+                this.saveGames = new SaveData[3];
+                MessageBox.Show(ex.Message, "打开失败", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -211,6 +219,7 @@ namespace Magicka_Savegame_Editor
                     binaryReader.Close();
                 }
             }
+            this.openToolStripMenuItem.Enabled = true;
             this.SetupMainForm();
         }
 
@@ -467,8 +476,9 @@ namespace Magicka_Savegame_Editor
                 }
                 binaryWriter.Flush();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "保存失败", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Magicka_Savegame_Editor;
@@ -57,6 +59,29 @@ namespace SavegameEditor.Tests
         public static void Click(Control control)
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs the action while a timer closes each modal window that it opens (a message box or
+        /// a file dialog, which is then cancelled), and returns those windows' titles.
+        /// </summary>
+        public static List<string> Dismissing(Action action)
+        {
+            List<string> titles = new List<string>();
+            using (Timer timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(form => form.Modal).ToArray())
+                    {
+                        titles.Add(form.Text);
+                        form.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return titles;
         }
 
         public static SaveData Slot(string name, string staff, string weapon, byte level, bool looped, int current, int total, ulong magicks)

@@ -1,4 +1,6 @@
+using System;
 using System.ComponentModel;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -70,6 +72,38 @@ namespace SavegameEditor.Tests
             using (MainWindow window = Editor.Show(""))
             {
                 AssertGameFolder(window, Editor.ProgramFiles + @"\Steam\steamapps\common\magicka");
+            }
+        }
+
+        [Fact]
+        public void AStoredFolderThatIsGoneOrACancelledDialogStillLetsASaveOpen()
+        {
+            string file = Editor.Write(Editor.Slot("Alice", "staff_b", "weapon_a", 0, false, 0, 0, 0), null, null);
+            Action<MainWindow> assertOpens = window =>
+            {
+                Editor.Open(window, file);
+                Assert.Equal("staff_b", Editor.Get<ComboBox>(window, "staffBox1").SelectedItem);
+                Assert.Equal("weapon_a", Editor.Get<ComboBox>(window, "weaponBox1").SelectedItem);
+            };
+            string gone = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            using (MainWindow window = Editor.Show(gone))
+            {
+                assertOpens(window);
+            }
+
+            Environment.SetEnvironmentVariable("ProgramFiles(x86)", gone);
+            try
+            {
+                MainWindow window = null;
+                Assert.Single(Editor.Dismissing(() => window = Editor.Show("")));
+                using (window)
+                {
+                    assertOpens(window);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("ProgramFiles(x86)", Editor.ProgramFiles);
             }
         }
 

@@ -89,17 +89,55 @@ namespace SavegameEditor.Tests
         }
 
         [Fact]
-        public void AFileThatIsNotASaveLeavesTabsAndSaveDisabled()
+        public void AFileThatIsNotAWholeSaveIsReportedAndLeavesTabsAndSaveDisabled()
         {
-            foreach (byte[] bytes in new[] { new byte[0], new byte[] { 1, 2, 3 } })
+            byte[] save = File.ReadAllBytes(TwoOfThreeSlots());
+            byte[] truncated = save.Take(save.Length - 5).ToArray();
+            foreach (byte[] bytes in new[] { new byte[0], new byte[] { 1, 2, 3 }, truncated })
             {
                 string file = Path.GetTempFileName();
                 File.WriteAllBytes(file, bytes);
                 using (MainWindow window = Editor.Show(Editor.Game))
                 {
-                    Editor.Open(window, file);
+                    Assert.Equal(new[] { "打开失败" }, Editor.Dismissing(() => Editor.Open(window, file)));
                     Assert.False(Editor.Get<TabControl>(window, "savegameTabs").Enabled);
                     Assert.False(Editor.Get<ToolStripMenuItem>(window, "saveToolStripMenuItem").Enabled);
+                    Assert.True(Editor.Get<ToolStripMenuItem>(window, "openToolStripMenuItem").Enabled);
+                }
+            }
+        }
+
+        [Fact]
+        public void ASecondOpenShowsAndSavesOnlyTheSecondFilesSlots()
+        {
+            string second = Editor.Write(null, Editor.Slot("Zoe", "staff_a", "weapon_a", 1, false, 5, 5, 0), null);
+            using (MainWindow window = Editor.Show(Editor.Game))
+            {
+                Editor.Open(window, TwoOfThreeSlots());
+                Assert.True(Editor.Get<ToolStripMenuItem>(window, "openToolStripMenuItem").Enabled);
+                Editor.Open(window, second);
+                Assert.False(Editor.Get<Panel>(window, "slot1").Enabled);
+                Assert.Equal("Zoe", Editor.Get<TextBox>(window, "playerNameText2").Text);
+                Assert.False(Editor.Get<Panel>(window, "slot3").Enabled);
+                Editor.Save(window);
+            }
+
+            SaveData[] slots = Editor.Read(second);
+            Assert.Null(slots[0]);
+            Assert.Equal("Zoe", slots[1].Players.Single().Name);
+            Assert.Null(slots[2]);
+        }
+
+        [Fact]
+        public void ASaveThatCannotBeWrittenIsReported()
+        {
+            string file = TwoOfThreeSlots();
+            using (MainWindow window = Editor.Show(Editor.Game))
+            {
+                Editor.Open(window, file);
+                using (new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.None))
+                {
+                    Assert.Equal(new[] { "保存失败" }, Editor.Dismissing(() => Editor.Save(window)));
                 }
             }
         }
